@@ -34,13 +34,11 @@ namespace IProgramer
         {
                 public override string RetrunString()
                 {
-                        string sVal1 = this.sAbstractVal;
-                        return sVal1;
+                        return sAbstractVal;
                 }
                 public override string RetrunString(string asVal)
                 {
-                        string sVal1 = asVal;
-                        return sVal1;
+                        return asVal;
                 }
         }
 }
